@@ -31,9 +31,42 @@ namespace ConsoleApplicationBuildCityMap
             return distanceBetweenCities[c1, c2];
         }
 
+        /// <summary>
+        /// Finds the route of least total distance from c1 to c2 (Dijkstra over the table) and
+        /// returns its cities in order, c1 first and c2 last. The list is empty where c2 can't
+        /// be reached from c1.
+        /// </summary>
         public List<int> GetShortestPath(int c1, int c2)
         {
-            return new List<int>();
+            int n = distanceBetweenCities.GetLength(0);
+            double[] dist = new double[n];
+            int[] prev = new int[n];
+            bool[] done = new bool[n];
+            for (int i = 0; i < n; i++)
+                dist[i] = double.PositiveInfinity;
+            dist[c1] = 0.0;
+            int city = c1;
+            while (city != -1 && city != c2)
+            {
+                done[city] = true;
+                for (int i = 0; i < n; i++)
+                    if (GetDistance(city, i) != 0.0 && dist[city] + GetDistance(city, i) < dist[i])
+                    {
+                        dist[i] = dist[city] + GetDistance(city, i);
+                        prev[i] = city;
+                    }
+                city = -1;
+                for (int i = 0; i < n; i++)
+                    if (!done[i] && dist[i] < double.PositiveInfinity && (city == -1 || dist[i] < dist[city]))
+                        city = i;
+            }
+            List<int> path = new List<int>();
+            if (city == -1)
+                return path;
+            for (; city != c1; city = prev[city])
+                path.Insert(city);
+            path.Insert(c1);
+            return path;
         }
         /// <summary>
         /// Adds the distance of each consecutive pair of cities on the path. The path must list at
